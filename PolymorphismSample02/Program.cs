@@ -4,11 +4,11 @@ namespace PolymorphismSample02
     {
         static void Main(string[] args)
         {
-            Person p = new Person("Avery", "Stone");
-            p.Print();
+            Person person = new Person("Avery", "Stone");
+            person.Print();
             // Declared as Person, yet Print runs the Employee override through virtual dispatch.
-            Person E = new Employee("Avery", "Stone", 34, 170);
-            E.Print();
+            Person employee = new Employee("Avery", "Stone", 34, 170);
+            employee.Print();
         }
     }
 }
